@@ -1,0 +1,15 @@
+using System;
+using System.Reflection;
+
+internal static class r
+{
+	public static string go()
+	{
+		object[] customAttributes = Assembly.GetEntryAssembly().GetCustomAttributes(typeof(AssemblyDescriptionAttribute), false);
+		if (customAttributes.Length == 0)
+		{
+			return string.Empty;
+		}
+		return ((AssemblyDescriptionAttribute)customAttributes[0]).Description;
+	}
+}
