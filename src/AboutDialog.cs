@@ -20,7 +20,7 @@ public class AboutDialog : Form
 		this.Text = string.Format(x.ih("\x47BA\u4B66\x4E44\x4382\x4979\u4D84\u5F4D", 3), Application.ProductName);
 		this.productNameLabel.Text = Application.ProductName;
 		this.versionLabel.Text = string.Format(x.ih("\x4D4B\x4545\x5D78\x68E5\x48B8\x5A38\u6037", 6), Application.ProductVersion.ToString());
-		this.descriptionLabel.Text = r.go();
+		this.descriptionLabel.Text = EntryAssembly.GetDescription();
 		System.Diagnostics.FileVersionInfo versionInfo = System.Diagnostics.FileVersionInfo.GetVersionInfo(Assembly.GetEntryAssembly().Location);
 		this.copyrightLabel.Text = versionInfo.LegalCopyright;
 		this.websiteLinkLabel.Text = x.ih("\x4BC9\x62C2\x4D79\u587A\x7BC0\x6D40\x521D\x7216\u6FEB\x545F\x63E1\x4BC9\u6824\u6FAB\x4DDE", 7);

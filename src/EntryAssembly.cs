@@ -1,9 +1,9 @@
 using System;
 using System.Reflection;
 
-internal static class r
+internal static class EntryAssembly
 {
-	public static string go()
+	public static string GetDescription()
 	{
 		object[] customAttributes = Assembly.GetEntryAssembly().GetCustomAttributes(typeof(AssemblyDescriptionAttribute), false);
 		if (customAttributes.Length == 0)
