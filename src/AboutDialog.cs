@@ -19,7 +19,7 @@ public class AboutDialog : Form
 		this.InitializeComponent();
 		this.Text = string.Format(x.ih("\x47BA\u4B66\x4E44\x4382\x4979\u4D84\u5F4D", 3), Application.ProductName);
 		this.productNameLabel.Text = Application.ProductName;
-		this.versionLabel.Text = string.Format(x.ih("\x4D4B\x4545\x5D78\x68E5\x48B8\x5A38\u6037", 6), Application.ProductVersion.ToString());
+		this.versionLabel.Text = string.Format(x.ih("\x4D4B\x4545\x5D78\x68E5\x48B8\x5A38\u6037", 6), Application.ProductVersion);
 		this.descriptionLabel.Text = EntryAssembly.GetDescription();
 		System.Diagnostics.FileVersionInfo versionInfo = System.Diagnostics.FileVersionInfo.GetVersionInfo(Assembly.GetEntryAssembly().Location);
 		this.copyrightLabel.Text = versionInfo.LegalCopyright;
